@@ -13,7 +13,7 @@ namespace HutongGames.PlayMaker.Actions
 		public FsmInt remainderSecond;
 		public FsmInt Heart;
 
-		private DateTime giveHeartTime = new DateTime (2017, 3, 14, 11, 30, 0); //게임 최초 시작 시간
+		private DateTime giveHeartTime = System.DateTime.Now; //게임 최초 시작 시간
 		private int HeartChargeTime = 60;	//하트 충전 시간 60초
 		
 
@@ -55,8 +55,7 @@ namespace HutongGames.PlayMaker.Actions
 			// Both branches call Finish, so the check runs once per state entry.
 			if (giveHeart.Value > 0) {
 				
-				// Restarting from now drops the leftover seconds counted above.
-				giveHeartTime = System.DateTime.Now;	//저장시간 = 현재시간
+				giveHeartTime = giveHeartTime.AddSeconds (giveHeart.Value * HeartChargeTime);	//저장시간 += 충전 하트 * 충전시간
 				Finish();
 				
 			} else {

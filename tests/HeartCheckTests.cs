@@ -12,6 +12,8 @@ public class HeartCheckTests
 	[TestMethod]
 	public void ChargesWholeMinutesAndRestartsTheClock ()
 	{
+		action.OnUpdate ();
+		Assert.AreEqual (0, action.giveHeart.Value);
 		typeof (HeartCheck).GetField ("giveHeartTime", BindingFlags.NonPublic | BindingFlags.Instance)
 			.SetValue (action, DateTime.Now.AddSeconds (-150));
 		action.OnUpdate ();
@@ -20,6 +22,7 @@ public class HeartCheckTests
 		Assert.IsTrue (action.Finished);
 		action.OnUpdate ();
 		Assert.AreEqual (0, action.giveHeart.Value);
+		Assert.AreEqual (30, action.remainderSecond.Value);
 	}
 
 	[TestMethod]
